@@ -28,7 +28,7 @@ public class TextureChange  : UnityEngine.MonoBehaviour
 		if (! (this.timeCounter <= (5)))
 		{
 			this.textureCounter = checked((int)(this.textureCounter + 1));
-			((UnityEngine.Component)(this)).renderer.material.mainTexture = (UnityEngine.Texture)(this.texturas[this.textureCounter]);
+			this.renderer.material.mainTexture = this.texturas[this.textureCounter];
 			this.timeCounter = ((float)(0));
 		}
 		
