@@ -16,7 +16,7 @@ public class TextureChange  : UnityEngine.MonoBehaviour
 	
 	public virtual void  Start()
 	{
-		this.timeCounter = ((float)(0));
+		this.timeCounter = 0;
 		this.textureCounter = 0;
 	}
 	
@@ -29,7 +29,7 @@ public class TextureChange  : UnityEngine.MonoBehaviour
 		{
 			this.textureCounter = checked((int)(this.textureCounter + 1));
 			this.renderer.material.mainTexture = this.texturas[this.textureCounter];
-			this.timeCounter = ((float)(0));
+			this.timeCounter = 0;
 		}
 		
 		// Reset to -1, not 0, so the next increment shows index 0; the shown indices cycle 1, 2,
